@@ -7,21 +7,22 @@ public class HelperTests
  [Fact]
  public void defaultHelperHasNoCursorsAndNamesDefaultStore( )
  {
-  IDataStoreHelper helper = new polizaendoso__default( );
-  helper.setParameters( 0 , null , new Object[0] );
-  helper.getResults( 0 , null , new Object[0] );
-  Assert.Empty( helper.getCursors( ) );
-  Assert.Equal( "Default" , helper.getDataStoreName( ) );
+  assertHelper( new polizaendoso__default( ) , "Default" );
  }
 
  [Fact]
  public void sofHelperHasNoCursorsAndNamesSofStore( )
  {
-  IDataStoreHelper helper = new polizaendoso__sof( );
+  assertHelper( new polizaendoso__sof( ) , "SOF" );
+ }
+
+ private static void assertHelper( IDataStoreHelper helper ,
+                                   String store )
+ {
   helper.setParameters( 0 , null , new Object[0] );
   helper.getResults( 0 , null , new Object[0] );
   Assert.Empty( helper.getCursors( ) );
-  Assert.Equal( "SOF" , helper.getDataStoreName( ) );
+  Assert.Equal( store , helper.getDataStoreName( ) );
  }
 
 }
